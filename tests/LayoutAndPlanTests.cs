@@ -6,8 +6,9 @@ public class LayoutAndPlanTests
     [Fact]
     public void LayoutMarker_IsAMonoBehaviourStartingWithAnEmptySignature()
     {
-        UnityEngine.MonoBehaviour marker = new RectTransformLayoutMarker();
-        Assert.Equal("", ((RectTransformLayoutMarker)marker).Signature);
+        var marker = new RectTransformLayoutMarker();
+        Assert.IsAssignableFrom<UnityEngine.MonoBehaviour>(marker);
+        Assert.Equal("", marker.Signature);
     }
 
     [Fact]
